@@ -1,0 +1,11 @@
+using SyneNor.Controls.PanelBase;
+
+namespace SyneNor.Controls.Service
+{
+    public class ServiceViewModel : PanelBaseViewModel
+    {
+        public ServiceViewModel()
+        {
+        }
+    }
+}

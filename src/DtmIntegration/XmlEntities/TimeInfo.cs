@@ -1,0 +1,10 @@
+namespace SyneNor.DtmIntegration.XmlEntities
+{
+    using System.Runtime.InteropServices;
+    using System.Xml.Serialization;
+
+    [ComVisible( false )]
+    public class FdtIpAddressControlInfo : FdtParameterControlInfo
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace SyneNor.DtmIntegration.XmlEntities
+{
+    using System.Runtime.InteropServices;
+    using System.Xml.Serialization;
+
+    [ComVisible( false )]
+    public class ValidatorInfo
+    {
+        [XmlAttribute( AttributeName = "type" )]
+        public string Type { get; set; }
+
+        [XmlAttribute( AttributeName = "min" )]
+        public string Min { get; set; }
+
+        [XmlAttribute( AttributeName = "max" )]
+        public string Max { get; set; }
+    }
+}

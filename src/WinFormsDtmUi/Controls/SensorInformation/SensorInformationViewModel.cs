@@ -1,0 +1,8 @@
+using SyneNor.Controls.PanelBase;
+
+namespace SyneNor.Controls.SensorInformation
+{
+  public class SensorInformationViewModel : PanelBaseViewModel
+  {
+  }
+}
