@@ -10,7 +10,7 @@ using SyneNor.Common;
 
 namespace SyneNor.Controls.Observation
 {
-    public partial class ObservationUi : System.Windows.Forms.UserControl, IDtmUiArea<ObservationViewModel>
+    public partial class ObservationUi : System.Windows.Forms.UserControl, IDtmUiArea<ObservationViewModel>, IApplicationView
     {
         static int BAR_OFFSET = 20;
 

@@ -1,18 +1,9 @@
-using SyneNor.ApplicationTemplate;
-using SyneNor.Converters;
-using SyneNor.Dtm;
 using MmSoftware.DtmManager.DtmUi.ViewModel;
 using MmSoftware.DtmManager.DtmUi.WinFormsControls;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using MmSoftware.DtmManager.DtmUi.WinFormsControls.Controls.BinarySelectOptionControl;
 using System.Windows.Forms.DataVisualization.Charting;
-using static MmSoftware.DtmManager.DtmUi.WinFormsControls.ExportFileSelectionUi.ExportFileSelectionUiViewModel;
-using MmSoftware.DtmManager.DtmUi.WinFormsControls.ExportFileSelectionUi;
-using MmSoftware.DtmManager.DtmUi.WinFormsControls.FdtUtils;
-using MmSoftware.DtmManager.DtmUi.WinFormsControls.TeachSingleValueUi;
-using MmSoftware.DtmManager.DtmUi.WinFormsControls.TeachTwoValueUi;
 
 namespace SyneNor.Controls.Parameter
 {

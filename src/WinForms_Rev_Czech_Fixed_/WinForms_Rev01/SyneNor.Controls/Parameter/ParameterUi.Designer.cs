@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MmSoftware.DtmManager.DtmUi;
+using ViewModel = MmSoftware.DtmManager.DtmUi.ViewModel;
 using MmSoftware.DtmManager.DtmUi.ViewModel;
 
 namespace SyneNor.Controls.Parameter

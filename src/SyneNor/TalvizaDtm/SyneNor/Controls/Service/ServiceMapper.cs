@@ -1,6 +1,5 @@
 using System.Linq;
 
-using SyneNor.Controls.ControlFactory;
 using SyneNor.Controls.PanelControl;
 using SyneNor.DtmIntegration;
 using MmSoftware.DtmManager.DtmUi.ViewModel;
