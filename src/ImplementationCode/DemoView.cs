@@ -156,6 +156,7 @@ namespace SyneNor
 				_uiManager.Dispose();
 				_uiManager = null;
 
+				((MyDtmController)_dtmController).StopMeasurement();
 				_dtmController = null;
 
 				ViewModel.HelpProvider.HelpRequest -= HandleHelpRequest;

@@ -134,6 +134,14 @@ namespace SyneNor
             }
        }
 
+        /// <summary>
+        /// PV値取得用タイマー停止
+        /// </summary>
+        public void StopMeasurement()
+        {
+            this.measureTimer.Enabled = false;
+        }
+
         private void MeasurementTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             if (OnlineStatusGet())

@@ -33,10 +33,10 @@ namespace Stubs.Dtm
         private SynchronizationContext _context;
 
         /// <summary>
-        /// Loads Layout.xml and DataSet.xml from the folder "Dtm" beside the Stubs assembly.
+        /// Loads Layout.xml and DataSet.xml from the folder "Dtm" in the application's base directory.
         /// </summary>
         public StandInDtm()
-            : this(Path.Combine(Path.GetDirectoryName(typeof(StandInDtm).Assembly.Location), "Dtm"))
+            : this(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dtm"))
         {
         }
 

@@ -116,7 +116,9 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
                 ((NavigationElementViewModel)node.Tag).PropertyChanged -= HandleElementPropertyChanged;
             }
 
+            _updating = true;
             _tree.Nodes.Clear();
+            _updating = false;
         }
 
         protected override void UpdateProperty(string propertyName)
