@@ -56,7 +56,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 Axis axisY = series.YAxisType == AxisType.Secondary ? area.AxisY2 : area.AxisY;
                 double y0 = axisY.ScaleView.ViewMinimum, y1 = axisY.ScaleView.ViewMaximum;
-                if (!series.Enabled || series.Color.A == 0 || series.Points.Count < 2 || !(x1 > x0) || !(y1 > y0)
+                if (!series.Enabled || series.Color.A == 0 || !(x1 > x0) || !(y1 > y0)
                     || (series.ChartArea != null && series.ChartArea != area.Name))
                 {
                     continue;
@@ -66,7 +66,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     double x = (point.XValue - x0) / (x1 - x0) * box.Width;
                     double y = box.Height - (point.YValues[0] - y0) / (y1 - y0) * box.Height;
+                    if (double.IsNaN(x) || double.IsNaN(y))
+                    {
+                        continue;
+                    }
                     line.Add(new PointF((float)Math.Max(-1e4, Math.Min(1e4, x)), (float)Math.Max(-1e4, Math.Min(1e4, y))));
+                }
+                if (line.Count < 2)
+                {
+                    continue;
                 }
                 using (var pen = new Pen(series.Color, Math.Max(1, series.BorderWidth)))
                 {
