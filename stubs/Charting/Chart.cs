@@ -93,57 +93,35 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class ChartAreaCollection : Collection<ChartArea>
+    /// <summary>Chart elements found by their name.</summary>
+    public class ChartNamedElementCollection<T> : Collection<T>
+        where T : ChartNamedElement
     {
-        public ChartArea this[string name]
+        public T this[string name]
         {
             get
             {
-                foreach (ChartArea area in this)
+                foreach (T element in this)
                 {
-                    if (area.Name == name)
+                    if (element.Name == name)
                     {
-                        return area;
+                        return element;
                     }
                 }
-                throw new ArgumentException("No chart area named '" + name + "'.", "name");
+                throw new ArgumentException("No element named '" + name + "'.", "name");
             }
         }
     }
 
-    public class SeriesCollection : Collection<Series>
+    public class ChartAreaCollection : ChartNamedElementCollection<ChartArea>
     {
-        public Series this[string name]
-        {
-            get
-            {
-                foreach (Series series in this)
-                {
-                    if (series.Name == name)
-                    {
-                        return series;
-                    }
-                }
-                throw new ArgumentException("No series named '" + name + "'.", "name");
-            }
-        }
     }
 
-    public class LegendCollection : Collection<Legend>
+    public class SeriesCollection : ChartNamedElementCollection<Series>
     {
-        public Legend this[string name]
-        {
-            get
-            {
-                foreach (Legend legend in this)
-                {
-                    if (legend.Name == name)
-                    {
-                        return legend;
-                    }
-                }
-                throw new ArgumentException("No legend named '" + name + "'.", "name");
-            }
-        }
+    }
+
+    public class LegendCollection : ChartNamedElementCollection<Legend>
+    {
     }
 }

@@ -8,14 +8,17 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class ChartArea
+    public abstract class ChartNamedElement
+    {
+        public string Name { get; set; }
+    }
+
+    public class ChartArea : ChartNamedElement
     {
         private readonly Axis _axisX = new Axis();
         private readonly Axis _axisX2 = new Axis();
         private readonly Axis _axisY = new Axis();
         private readonly Axis _axisY2 = new Axis();
-
-        public string Name { get; set; }
 
         public Color BackColor { get; set; }
 
@@ -192,16 +195,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
     }
 
-    public class Legend
+    public class Legend : ChartNamedElement
     {
-        public string Name { get; set; }
-
         public Color BackColor { get; set; }
 
         public Color TitleBackColor { get; set; }
     }
 
-    public class Series
+    public class Series : ChartNamedElement
     {
         private readonly DataPointCollection _points = new DataPointCollection();
 
@@ -211,8 +212,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             BorderWidth = 1;
             IsVisibleInLegend = true;
         }
-
-        public string Name { get; set; }
 
         public string ChartArea { get; set; }
 

@@ -62,6 +62,18 @@ namespace Stubs.Dtm
         /// <summary>Returned by <see cref="RegisterActiveXControl"/>: whether the data set is locked, default false.</summary>
         public bool DataSetLocked { get; set; }
 
+        /// <summary>Whether a control is registered (RegisterActiveXControl called and UnregisterActiveXControl not yet).</summary>
+        public bool IsControlRegistered
+        {
+            get
+            {
+                lock (_lock)
+                {
+                    return _updateUi != null;
+                }
+            }
+        }
+
         /// <summary>Texts returned by <see cref="GetNLSString"/>; a missing key gives "##" + key, i.e. the UI's default text.</summary>
         public Dictionary<string, string> Texts { get; } = new Dictionary<string, string>();
 

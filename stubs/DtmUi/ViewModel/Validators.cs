@@ -1,5 +1,6 @@
 // Part of the stand-in for the commercial dtmUI framework (MmSoftware.DtmManager.DtmUi.ViewModel), written from its
 // callers in src/: the validators of parameter values entered as text.
+using System;
 using System.Globalization;
 
 namespace MmSoftware.DtmManager.DtmUi.ViewModel
@@ -10,13 +11,14 @@ namespace MmSoftware.DtmManager.DtmUi.ViewModel
         string Validate(string text);
     }
 
-    /// <summary>An integer within [min, max].</summary>
-    public class ValidatorNumericRangeSigned : IValidator
+    /// <summary>A number of type <typeparamref name="T"/> within [min, max].</summary>
+    public abstract class ValidatorNumericRange<T> : IValidator
+        where T : IComparable<T>
     {
-        private readonly long _min;
-        private readonly long _max;
+        private readonly T _min;
+        private readonly T _max;
 
-        public ValidatorNumericRangeSigned(long min, long max)
+        protected ValidatorNumericRange(T min, T max)
         {
             _min = min;
             _max = max;
@@ -24,37 +26,43 @@ namespace MmSoftware.DtmManager.DtmUi.ViewModel
 
         public string Validate(string text)
         {
-            long value;
-            if (!long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value))
+            T value;
+            if (!TryParse(text, out value))
             {
-                return "Invalid integer format";
+                return "Invalid number format";
             }
 
-            return value < _min || value > _max ? string.Format("Out of numeric range [{0}..{1}]", _min, _max) : null;
+            return value.CompareTo(_min) < 0 || value.CompareTo(_max) > 0
+                ? string.Format(CultureInfo.InvariantCulture, "Out of numeric range [{0}..{1}]", _min, _max)
+                : null;
+        }
+
+        protected abstract bool TryParse(string text, out T value);
+    }
+
+    public class ValidatorNumericRangeSigned : ValidatorNumericRange<long>
+    {
+        public ValidatorNumericRangeSigned(long min, long max)
+            : base(min, max)
+        {
+        }
+
+        protected override bool TryParse(string text, out long value)
+        {
+            return long.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
         }
     }
 
-    /// <summary>A number within [min, max].</summary>
-    public class ValidatorNumericRangeDouble : IValidator
+    public class ValidatorNumericRangeDouble : ValidatorNumericRange<double>
     {
-        private readonly double _min;
-        private readonly double _max;
-
         public ValidatorNumericRangeDouble(double min, double max)
+            : base(min, max)
         {
-            _min = min;
-            _max = max;
         }
 
-        public string Validate(string text)
+        protected override bool TryParse(string text, out double value)
         {
-            double value;
-            if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
-            {
-                return "Invalid double format";
-            }
-
-            return value < _min || value > _max ? string.Format(CultureInfo.InvariantCulture, "Out of numeric range [{0}..{1}]", _min, _max) : null;
+            return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
     }
 }
