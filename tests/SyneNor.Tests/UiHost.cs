@@ -84,9 +84,15 @@ namespace SyneNor.Tests
 
         public void Dispose()
         {
-            Release();
-            Form.Close();
-            Form.Dispose();
+            try
+            {
+                Release();
+            }
+            finally
+            {
+                Form.Close();
+                Form.Dispose();
+            }
         }
     }
 }

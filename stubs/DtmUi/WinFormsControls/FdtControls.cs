@@ -47,6 +47,8 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
 
         protected IApplicationView ApplicationView { get; private set; }
 
+        protected override Size DefaultSize { get { return new Size(400, 24); } }
+
         /// <summary>The width and height of the editor asked for by the view model, if it does.</summary>
         protected virtual Size ViewModelEditorSize { get { return Size.Empty; } }
 

@@ -55,7 +55,6 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
                 var control = _uiManager.Create(controlViewModel);
                 if (control != null)
                 {
-                    control.Width = 400;
                     ((IFdtControl)control).SetApplicationView(this);
                     _panel.Controls.Add(control);
                 }
