@@ -44,11 +44,6 @@ namespace SyneNor.Tests
             _timer.Dispose();
         }
 
-        private static IEnumerable<Control> All(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
-        }
-
         private void AnswerOpenDialogs()
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Visible).ToArray())
@@ -60,8 +55,8 @@ namespace SyneNor.Tests
 
                 Titles.Add(dialog.Text);
                 string answer = _answers.Count > 0 ? _answers.Dequeue() : null;
-                var buttons = All(dialog).OfType<Button>().Where(button => button.Visible).ToList();
-                ComboBox fileName = All(dialog).OfType<ComboBox>()
+                var buttons = UiHost.Descendants(dialog).OfType<Button>().Where(button => button.Visible).ToList();
+                ComboBox fileName = UiHost.Descendants(dialog).OfType<ComboBox>()
                     .FirstOrDefault(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle != ComboBoxStyle.DropDownList);
                 Button press;
                 if (fileName != null)

@@ -265,17 +265,17 @@ namespace SyneNor.Tests
             {
                 host.Navigate("5");
                 var generic = (GenericApplicationView)ShownView(host);
-                var controls = Descendants(generic).OfType<IDtmUiArea>().Select(control => control.GetType()).ToArray();
+                var controls = UiHost.Descendants(generic).OfType<IDtmUiArea>().Select(control => control.GetType()).ToArray();
                 Assert.Equal(new[] { typeof(FdtStaticTextControl), typeof(FdtTextControl), typeof(FdtComboBoxControl), typeof(FdtButtonControl) }, controls);
-                Assert.Equal("On", Descendants(generic).OfType<ComboBox>().Single().Text);
+                Assert.Equal("On", UiHost.Descendants(generic).OfType<ComboBox>().Single().Text);
 
-                Type(host, Descendants(generic).OfType<FdtTextControl>().Single(), "55");
+                Type(host, UiHost.Descendants(generic).OfType<FdtTextControl>().Single(), "55");
                 Assert.Equal(new[] { "55" }, host.Sent("SetValue::TAG_GEN_LEVEL"));
 
                 host.Navigate("6");
-                var tabs = Descendants(ShownView(host)).OfType<TabControl>().Single();
+                var tabs = UiHost.Descendants(ShownView(host)).OfType<TabControl>().Single();
                 Assert.Equal(new[] { "Location", "Note" }, tabs.TabPages.Cast<TabPage>().Select(page => page.Text));
-                Assert.Equal("Conveyor 3", Shown(Descendants(tabs).OfType<FdtTextControl>().Single()));
+                Assert.Equal("Conveyor 3", Shown(UiHost.Descendants(tabs).OfType<FdtTextControl>().Single()));
             }
         }
 
@@ -317,11 +317,6 @@ namespace SyneNor.Tests
             box.Text = text;
             host.Find<AdvancedApplicationArea>("_advancedApplicationArea").NavigationArea.Controls[0].Focus();
             host.Pump(50);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
     }
 }

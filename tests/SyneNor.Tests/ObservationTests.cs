@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -37,13 +36,13 @@ namespace SyneNor.Tests
                 var max = host.Find<ComboBox>("cmbMeasurementMax");
                 Assert.Equal(new[] { "0", "4095" }, new[] { min.Text, max.Text });
 
-                Choose(min, 7);
+                UiHost.Choose(min, 7);
                 Assert.Equal(new[] { "3500", "4095" }, new[] { min.Text, max.Text });
 
                 // A max not above the min takes the min down to the same index, and a min not below the max the max up.
-                Choose(max, 0);
+                UiHost.Choose(max, 0);
                 Assert.Equal(new[] { "0", "500" }, new[] { min.Text, max.Text });
-                Choose(min, 3);
+                UiHost.Choose(min, 3);
                 Assert.Equal(new[] { "1500", "2000" }, new[] { min.Text, max.Text });
             }
         }
@@ -184,23 +183,6 @@ namespace SyneNor.Tests
                 host.Dtm.SendUpdate(1, null);
                 host.Pump(500);
                 Assert.True(start.Enabled);
-            }
-        }
-
-        /// <summary>
-        /// Chooses an item of a drop-down list, as the user does. The screen reacts to TextChanged, which .NET's ComboBox
-        /// raises when its selection changes; Mono's does not, so there it is raised here the way .NET does.
-        /// </summary>
-        private static void Choose(ComboBox box, int index)
-        {
-            bool raised = false;
-            EventHandler seen = delegate { raised = true; };
-            box.TextChanged += seen;
-            box.SelectedIndex = index;
-            box.TextChanged -= seen;
-            if (!raised)
-            {
-                typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
             }
         }
 

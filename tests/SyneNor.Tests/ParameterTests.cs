@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MmSoftware.DtmManager.DtmUi.ViewModel;
 using MmSoftware.DtmManager.DtmUi.WinFormsControls;
@@ -183,11 +182,11 @@ namespace SyneNor.Tests
                 ComboBox min = host.Find<ComboBox>("cmbStdMin"), max = host.Find<ComboBox>("cmbStdMax");
                 var trackBar = host.Find<TrackBar>("trkBarStdBDC2Set1");
 
-                Choose(min, 7);
+                UiHost.Choose(min, 7);
                 Assert.Equal(new[] { 3500, 4095 }, new[] { trackBar.Minimum, trackBar.Maximum });
                 Assert.Equal("3500", host.Find<ComboBox>("cmbStdMinB2").Text);
 
-                Choose(max, 0);
+                UiHost.Choose(max, 0);
                 Assert.Equal(new[] { "0", "500" }, new[] { min.Text, max.Text });
                 Assert.Equal(new[] { 0, 500 }, new[] { trackBar.Minimum, trackBar.Maximum });
             }
@@ -257,20 +256,6 @@ namespace SyneNor.Tests
             control.Focus();
             var message = Message.Create(control.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);
             control.WindowTarget.OnMessage(ref message);
-        }
-
-        /// <summary>
-        /// Picks an entry of a drop-down list. Windows then raises TextChanged, which the screen handles; Mono's ComboBox
-        /// does not for DropDownList, so there it is raised here as Windows does.
-        /// </summary>
-        private static void Choose(ComboBox box, int index)
-        {
-            string before = box.Text;
-            box.SelectedIndex = index;
-            if (Type.GetType("Mono.Runtime") != null && box.Text != before)
-            {
-                typeof(ComboBox).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            }
         }
 
         private static bool SameImage(Image expected, Image shown)

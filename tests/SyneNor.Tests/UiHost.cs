@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -71,6 +73,29 @@ namespace SyneNor.Tests
         public string[] Sent(string key)
         {
             return Dtm.SetItemCalls.Where(call => call.Key == key).Select(call => Convert.ToString(call.Value)).ToArray();
+        }
+
+        /// <summary>Every control inside the control, at any depth.</summary>
+        public static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
+        /// <summary>
+        /// Chooses an item of a drop-down list, as the user does. The screens react to TextChanged, which .NET's ComboBox
+        /// raises when its selection changes; Mono's does not, so there it is raised here the way .NET does.
+        /// </summary>
+        public static void Choose(ComboBox box, int index)
+        {
+            bool raised = false;
+            EventHandler seen = delegate { raised = true; };
+            box.TextChanged += seen;
+            box.SelectedIndex = index;
+            box.TextChanged -= seen;
+            if (!raised)
+            {
+                typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            }
         }
 
         public void Release()
