@@ -181,6 +181,7 @@ namespace MmSoftware.DtmManager.DtmUi.ViewModel
     {
         public event EventHandler<OnlineHelpRequestedEventArgs> HelpRequest;
 
+        /// <summary>Called by the action area's Help button.</summary>
         public void RequestHelp()
         {
             HelpRequest?.Invoke(this, new OnlineHelpRequestedEventArgs());

@@ -6,15 +6,21 @@ using MmSoftware.DtmManager.DtmUi.ViewModel;
 
 namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
 {
-    /// <summary>A button per standard button of the view model, and Help; a click activates the button on the view model.</summary>
-    public class ActionArea : BoundControl<ActionAreaViewModel>
+    /// <summary>
+    /// A button per standard button of the view model, and Help; a click activates the button on the view model,
+    /// Help asks the UI manager's help provider for help.
+    /// </summary>
+    public class ActionArea : BoundControl<ActionAreaViewModel>, IUiManagerClient
     {
         private readonly FlowLayoutPanel _buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft };
+        private UiManager _uiManager;
 
         public ActionArea()
         {
             Controls.Add(_buttons);
         }
+
+        UiManager IUiManagerClient.UiManager { set { _uiManager = value; } }
 
         public override void ReleaseViewModelElement()
         {
@@ -34,7 +40,9 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
 
             if (ViewModelElement.ShowHelpButton)
             {
-                _buttons.Controls.Add(new Button { Name = "Help", Text = "Help" });
+                var help = new Button { Name = "Help", Text = "Help" };
+                help.Click += (sender, e) => _uiManager?.HelpProvider.RequestHelp();
+                _buttons.Controls.Add(help);
             }
 
             for (int i = ViewModelElement.StandardButtons.Count - 1; i >= 0; i--)

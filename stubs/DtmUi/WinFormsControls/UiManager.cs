@@ -20,8 +20,11 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
         public UiManager(Control owner, OnlineHelpProvider helpProvider, ILogService logService, string assemblyDirectory)
         {
             _logService = logService;
+            HelpProvider = helpProvider;
             Connect(owner);
         }
+
+        internal OnlineHelpProvider HelpProvider { get; }
 
         public void RegisterControlTemplate<TViewModel, TControl>(WinFormsControlTemplate<TViewModel, TControl> template)
             where TViewModel : ControlViewModel
