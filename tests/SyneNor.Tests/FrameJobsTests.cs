@@ -60,7 +60,7 @@ namespace SyneNor.Tests
                     Assert.Equal(text, host.Find<Label>("ConnectionStateText").Text);
                 }
 
-                // PlanningEngineer is left out: it shows the Administrator text (jobs.md §3-5).
+                // PlanningEngineer is left out: it shows the Administrator text (ViewModelMapper).
                 foreach (var (level, text) in new[] { ("Observer", "Observer"), ("Operator", "Operator"), ("Maintenance", "Maintenance personnel"), ("Administrator", "Administrator"), ("OEMService", "OEM Service"), ("Guest", "Guest") })
                 {
                     host.Dtm.UserLevel = level;
@@ -129,7 +129,7 @@ namespace SyneNor.Tests
                 Type(host, tag, "Line 9");
                 Assert.Equal(new[] { "Line 9" }, host.Sent("SetValue::TAG_ID109"));
 
-                // The action area is hidden (jobs.md §3-7), and PerformClick on a hidden button does nothing, so the
+                // The Designer hides the action area, and PerformClick on a hidden button does nothing, so the
                 // buttons are pressed through the view model, as their Click handlers do.
                 host.ViewModel.ActionArea.ActivateStandardButton(StandardActionButtonId.Cancel);
                 Assert.Equal(new[] { "" }, host.Sent("CancelChanges"));

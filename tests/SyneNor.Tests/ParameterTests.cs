@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SyneNor.Tests
 {
-    /// <summary>The jobs of the Parameter screen (view "2"), P1-P10 of shared/jobs.md.</summary>
+    /// <summary>The jobs of the Parameter screen (view "2").</summary>
     public class ParameterTests
     {
         private const string Teach = "ChangeActiveControl::2";
