@@ -25,6 +25,15 @@ namespace SyneNor.Tests
                 Assert.InRange(polled, 3, 4);
                 Assert.All(host.Sent("ChangeActiveControl::4"), tag => Assert.Equal("TAG_SENSOR_DETAILS", tag));
 
+                // Away from Service it does not poll; back on it, it polls again.
+                host.Navigate("1");
+                host.Pump(1300);
+                Assert.Equal(polled, host.Sent("ChangeActiveControl::4").Length);
+                host.Navigate("4");
+                host.Pump(2300);
+                Assert.InRange(host.Sent("ChangeActiveControl::4").Length - polled, 3, 4);
+                polled = host.Sent("ChangeActiveControl::4").Length;
+
                 host.Dtm.State = "Configured";
                 host.Dtm.SendUpdate(1, null);
                 host.Pump(1300);

@@ -31,10 +31,14 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
         }
     }
 
-    /// <summary>Shows the view of the application view whose id is the current one, created once from its template.</summary>
+    /// <summary>
+    /// Shows the view of the application view whose id is the current one: a new view from its template each time the
+    /// current view changes, and the view it replaces is released and disposed.
+    /// </summary>
     public class ApplicationArea : BoundControl<ApplicationAreaViewModel>, IUiManagerClient
     {
-        private readonly Dictionary<ApplicationViewBaseViewModel, Control> _views = new Dictionary<ApplicationViewBaseViewModel, Control>();
+        private ApplicationViewBaseViewModel _currentViewModel;
+        private Control _current;
         private UiManager _uiManager;
 
         public ApplicationArea()
@@ -47,46 +51,43 @@ namespace MmSoftware.DtmManager.DtmUi.WinFormsControls
         public override void ReleaseViewModelElement()
         {
             base.ReleaseViewModelElement();
-            foreach (var view in _views.Values)
-            {
-                view.Visible = false;
-                ((IDtmUiArea)view).ReleaseViewModelElement();
-                Controls.Remove(view);
-                view.Dispose();
-            }
-
-            _views.Clear();
+            RemoveCurrent();
         }
 
         protected override void UpdateProperty(string propertyName)
         {
             var viewModel = ViewModelElement.ApplicationViews.FirstOrDefault(view => view.ApplicationViewId == ViewModelElement.CurrentViewId);
-            if (viewModel == null || _uiManager == null)
+            if (viewModel == null || _uiManager == null || viewModel == _currentViewModel)
             {
                 return;
             }
 
-            Control current;
-            if (!_views.TryGetValue(viewModel, out current))
+            var created = _uiManager.Create(viewModel);
+            if (created == null)
             {
-                current = _uiManager.Create(viewModel);
-                if (current == null)
-                {
-                    return;
-                }
-
-                current.Dock = DockStyle.Fill;
-                current.Visible = false;
-                Controls.Add(current);
-                _views.Add(viewModel, current);
+                return;
             }
 
-            foreach (var view in _views.Values.Where(view => view != current))
-            {
-                view.Visible = false;
-            }
+            created.Dock = DockStyle.Fill;
+            created.Visible = false;
+            RemoveCurrent();
+            Controls.Add(created);
+            _currentViewModel = viewModel;
+            _current = created;
+            created.Visible = true;
+        }
 
-            current.Visible = true;
+        private void RemoveCurrent()
+        {
+            if (_current != null)
+            {
+                _current.Visible = false;
+                ((IDtmUiArea)_current).ReleaseViewModelElement();
+                Controls.Remove(_current);
+                _current.Dispose();
+                _current = null;
+                _currentViewModel = null;
+            }
         }
     }
 
