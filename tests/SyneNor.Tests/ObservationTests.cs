@@ -36,13 +36,13 @@ namespace SyneNor.Tests
                 var max = host.Find<ComboBox>("cmbMeasurementMax");
                 Assert.Equal(new[] { "0", "4095" }, new[] { min.Text, max.Text });
 
-                UiHost.Choose(min, 7);
+                min.SelectedIndex = 7;
                 Assert.Equal(new[] { "3500", "4095" }, new[] { min.Text, max.Text });
 
                 // A max not above the min takes the min down to the same index, and a min not below the max the max up.
-                UiHost.Choose(max, 0);
+                max.SelectedIndex = 0;
                 Assert.Equal(new[] { "0", "500" }, new[] { min.Text, max.Text });
-                UiHost.Choose(min, 3);
+                min.SelectedIndex = 3;
                 Assert.Equal(new[] { "1500", "2000" }, new[] { min.Text, max.Text });
             }
         }
@@ -172,8 +172,8 @@ namespace SyneNor.Tests
                 var start = host.Find<Button>("btnTrendStart");
                 Assert.True(start.Enabled);
 
-                // The watch runs while its timer is on, which VisibleChanged switches by parity (jobs.md §3-10); with this
-                // frame's view creation (hidden, then shown) it is on at the first visit.
+                // The watch runs while its timer is on, which VisibleChanged switches by the parity of its count; the
+                // application area makes a new view at each visit (hidden, then shown), so it is on at every visit.
                 host.Dtm.State = "Configured";
                 host.Dtm.SendUpdate(1, null);
                 host.Pump(500);

@@ -181,12 +181,13 @@ namespace SyneNor.Tests
                 host.Navigate("2");
                 ComboBox min = host.Find<ComboBox>("cmbStdMin"), max = host.Find<ComboBox>("cmbStdMax");
                 var trackBar = host.Find<TrackBar>("trkBarStdBDC2Set1");
+                Assert.Equal(new[] { 0, 4095 }, new[] { trackBar.Minimum, trackBar.Maximum });
 
-                UiHost.Choose(min, 7);
+                min.SelectedIndex = 7;
                 Assert.Equal(new[] { 3500, 4095 }, new[] { trackBar.Minimum, trackBar.Maximum });
                 Assert.Equal("3500", host.Find<ComboBox>("cmbStdMinB2").Text);
 
-                UiHost.Choose(max, 0);
+                max.SelectedIndex = 0;
                 Assert.Equal(new[] { "0", "500" }, new[] { min.Text, max.Text });
                 Assert.Equal(new[] { 0, 500 }, new[] { trackBar.Minimum, trackBar.Maximum });
             }

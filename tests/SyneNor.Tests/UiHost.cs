@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -79,23 +78,6 @@ namespace SyneNor.Tests
         public static IEnumerable<Control> Descendants(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
-        }
-
-        /// <summary>
-        /// Chooses an item of a drop-down list, as the user does. The screens react to TextChanged, which .NET's ComboBox
-        /// raises when its selection changes; Mono's does not, so there it is raised here the way .NET does.
-        /// </summary>
-        public static void Choose(ComboBox box, int index)
-        {
-            bool raised = false;
-            EventHandler seen = delegate { raised = true; };
-            box.TextChanged += seen;
-            box.SelectedIndex = index;
-            box.TextChanged -= seen;
-            if (!raised)
-            {
-                typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            }
         }
 
         public void Release()

@@ -28,18 +28,18 @@ namespace SyneNor.Controls.Parameter
                 // StdMinが大きければStdMaxをStdMinの値にする
                 if (tmpMin >= tmpMax)
                 {
-                    cmbStdMaxB2.TextChanged -= cmbStdMaxB2_TextChanged;
+                    cmbStdMaxB2.SelectedIndexChanged -= cmbStdMaxB2_TextChanged;
                     cmbStdMaxB2.SelectedIndex = this.cmbStdMinB2.SelectedIndex;
-                    cmbStdMaxB2.TextChanged += cmbStdMaxB2_TextChanged;
+                    cmbStdMaxB2.SelectedIndexChanged += cmbStdMaxB2_TextChanged;
                 }
 
                 //2010/11/18
-                cmbStdMax.TextChanged -= cmbStdMax_TextChanged;
-                cmbStdMin.TextChanged -= cmbStdMin_TextChanged;
+                cmbStdMax.SelectedIndexChanged -= cmbStdMax_TextChanged;
+                cmbStdMin.SelectedIndexChanged -= cmbStdMin_TextChanged;
                 cmbStdMax.SelectedIndex = cmbStdMaxB2.SelectedIndex;
                 cmbStdMin.SelectedIndex = cmbStdMinB2.SelectedIndex;
-                cmbStdMax.TextChanged += cmbStdMax_TextChanged;
-                cmbStdMin.TextChanged += cmbStdMin_TextChanged;
+                cmbStdMax.SelectedIndexChanged += cmbStdMax_TextChanged;
+                cmbStdMin.SelectedIndexChanged += cmbStdMin_TextChanged;
 
                 max = Convert.ToInt16(cmbStdMaxB2.Text);
                 min = Convert.ToInt16(cmbStdMinB2.Text);
@@ -70,19 +70,19 @@ namespace SyneNor.Controls.Parameter
                 int tmpMax = Convert.ToInt16(cmbStdMaxB2.Text);
                 if (tmpMin >= tmpMax)
                 {
-                    cmbStdMinB2.TextChanged -= cmbStdMinB2_TextChanged;
+                    cmbStdMinB2.SelectedIndexChanged -= cmbStdMinB2_TextChanged;
                     cmbStdMinB2.SelectedIndex = this.cmbStdMaxB2.SelectedIndex;
-                    cmbStdMinB2.TextChanged += cmbStdMinB2_TextChanged;                	
+                    cmbStdMinB2.SelectedIndexChanged += cmbStdMinB2_TextChanged;                	
                 }
             }
 
             //2010/11/18
-            cmbStdMax.TextChanged -= cmbStdMax_TextChanged;
-            cmbStdMin.TextChanged -= cmbStdMin_TextChanged;
+            cmbStdMax.SelectedIndexChanged -= cmbStdMax_TextChanged;
+            cmbStdMin.SelectedIndexChanged -= cmbStdMin_TextChanged;
             cmbStdMax.SelectedIndex = cmbStdMaxB2.SelectedIndex;
             cmbStdMin.SelectedIndex = cmbStdMinB2.SelectedIndex;
-            cmbStdMax.TextChanged += cmbStdMax_TextChanged;
-            cmbStdMin.TextChanged += cmbStdMin_TextChanged;
+            cmbStdMax.SelectedIndexChanged += cmbStdMax_TextChanged;
+            cmbStdMin.SelectedIndexChanged += cmbStdMin_TextChanged;
 
             max = Convert.ToInt16(cmbStdMaxB2.Text);
             min = Convert.ToInt16(cmbStdMinB2.Text);

@@ -424,7 +424,7 @@ namespace SyneNor.Controls.Observation
             this.cmbMeasurementMin.Name = "cmbMeasurementMin";
             this.cmbMeasurementMin.Size = new System.Drawing.Size(74, 20);
             this.cmbMeasurementMin.TabIndex = 33;
-            this.cmbMeasurementMin.TextChanged += new System.EventHandler(this.cmbCmbMin_TextChanged);
+            this.cmbMeasurementMin.SelectedIndexChanged += new System.EventHandler(this.cmbCmbMin_TextChanged);
             // 
             // cmbMeasurementMax
             // 
@@ -443,7 +443,7 @@ namespace SyneNor.Controls.Observation
             this.cmbMeasurementMax.Name = "cmbMeasurementMax";
             this.cmbMeasurementMax.Size = new System.Drawing.Size(74, 20);
             this.cmbMeasurementMax.TabIndex = 34;
-            this.cmbMeasurementMax.TextChanged += new System.EventHandler(this.cmbCmbMax_TextChanged);
+            this.cmbMeasurementMax.SelectedIndexChanged += new System.EventHandler(this.cmbCmbMax_TextChanged);
             // 
             // label41
             // 

@@ -22,16 +22,16 @@ namespace SyneNor.Controls.Parameter
                 Int32 nMax = Convert.ToInt16(cmbStdMax.Text);
                 if (nMin >= nMax)
                 {
-                    cmbStdMax.TextChanged -= new System.EventHandler(this.cmbStdMax_TextChanged);
+                    cmbStdMax.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMax_TextChanged);
                     cmbStdMax.SelectedIndex = cmbStdMin.SelectedIndex;
-                    cmbStdMax.TextChanged += new System.EventHandler(this.cmbStdMax_TextChanged);
+                    cmbStdMax.SelectedIndexChanged += new System.EventHandler(this.cmbStdMax_TextChanged);
                 }
-                cmbStdMaxB2.TextChanged -= new System.EventHandler(this.cmbStdMaxB2_TextChanged);
-                cmbStdMinB2.TextChanged -= new System.EventHandler(this.cmbStdMinB2_TextChanged);
+                cmbStdMaxB2.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMaxB2_TextChanged);
+                cmbStdMinB2.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMinB2_TextChanged);
                 cmbStdMaxB2.SelectedIndex = cmbStdMax.SelectedIndex;
                 cmbStdMinB2.SelectedIndex = cmbStdMin.SelectedIndex;
-                cmbStdMaxB2.TextChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
-                cmbStdMinB2.TextChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
+                cmbStdMaxB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
+                cmbStdMinB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
 
                 Int32 nStdMax = Convert.ToInt16(cmbStdMax.Text);
                 Int32 nStdMin = Convert.ToInt16(cmbStdMin.Text);
@@ -62,17 +62,17 @@ namespace SyneNor.Controls.Parameter
                 Int32 nMax = Convert.ToInt16(cmbStdMax.Text);
                 if (nMin >= nMax)
                 {
-                    cmbStdMin.TextChanged -= new System.EventHandler(this.cmbStdMin_TextChanged);
+                    cmbStdMin.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMin_TextChanged);
                     cmbStdMin.SelectedIndex = cmbStdMax.SelectedIndex;
-                    cmbStdMin.TextChanged += new System.EventHandler(this.cmbStdMin_TextChanged);
+                    cmbStdMin.SelectedIndexChanged += new System.EventHandler(this.cmbStdMin_TextChanged);
                 }
             }
-            cmbStdMaxB2.TextChanged -= new System.EventHandler(this.cmbStdMaxB2_TextChanged);
-            cmbStdMinB2.TextChanged -= new System.EventHandler(this.cmbStdMinB2_TextChanged);
+            cmbStdMaxB2.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMaxB2_TextChanged);
+            cmbStdMinB2.SelectedIndexChanged -= new System.EventHandler(this.cmbStdMinB2_TextChanged);
             cmbStdMaxB2.SelectedIndex = cmbStdMax.SelectedIndex;
             cmbStdMinB2.SelectedIndex = cmbStdMin.SelectedIndex;
-            cmbStdMaxB2.TextChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
-            cmbStdMinB2.TextChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
+            cmbStdMaxB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
+            cmbStdMinB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
 
             Int32 nStdMax = Convert.ToInt16(cmbStdMax.Text);
             Int32 nStdMin = Convert.ToInt16(cmbStdMin.Text);

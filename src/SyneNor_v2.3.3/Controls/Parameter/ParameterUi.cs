@@ -577,9 +577,9 @@ namespace SyneNor.Controls.Parameter
             int maxValue = Convert.ToInt16(cmbCmbMax.Text);
             if (minValue >= maxValue)
             {
-                cmbCmbMax.TextChanged -= cmbCmbMax_TextChanged;
+                cmbCmbMax.SelectedIndexChanged -= cmbCmbMax_TextChanged;
                 cmbCmbMax.SelectedIndex = cmbCmbMin.SelectedIndex;
-                cmbCmbMax.TextChanged += cmbCmbMax_TextChanged;
+                cmbCmbMax.SelectedIndexChanged += cmbCmbMax_TextChanged;
             }
 
             int newMaximum = Convert.ToInt16(cmbCmbMax.Text);
@@ -602,9 +602,9 @@ namespace SyneNor.Controls.Parameter
                 int maxValue = Convert.ToInt16(cmbCmbMax.Text);
                 if (minValue >= maxValue)
                 {
-                    cmbCmbMin.TextChanged -= cmbCmbMin_TextChanged;
+                    cmbCmbMin.SelectedIndexChanged -= cmbCmbMin_TextChanged;
                     cmbCmbMin.SelectedIndex = cmbCmbMax.SelectedIndex;
-                    cmbCmbMin.TextChanged += cmbCmbMin_TextChanged;
+                    cmbCmbMin.SelectedIndexChanged += cmbCmbMin_TextChanged;
                 }
             }
 

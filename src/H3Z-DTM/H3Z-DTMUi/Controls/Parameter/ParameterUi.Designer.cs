@@ -835,7 +835,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbStdMaxB2.Name = "cmbStdMaxB2";
             this.cmbStdMaxB2.Size = new System.Drawing.Size(62, 20);
             this.cmbStdMaxB2.TabIndex = 93;
-            this.cmbStdMaxB2.TextChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
+            this.cmbStdMaxB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMaxB2_TextChanged);
             // 
             // cmbStdMinB2
             // 
@@ -854,7 +854,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbStdMinB2.Name = "cmbStdMinB2";
             this.cmbStdMinB2.Size = new System.Drawing.Size(62, 20);
             this.cmbStdMinB2.TabIndex = 92;
-            this.cmbStdMinB2.TextChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
+            this.cmbStdMinB2.SelectedIndexChanged += new System.EventHandler(this.cmbStdMinB2_TextChanged);
             // 
             // lblBDC2Out
             // 
@@ -1610,7 +1610,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbStdMax.Name = "cmbStdMax";
             this.cmbStdMax.Size = new System.Drawing.Size(62, 20);
             this.cmbStdMax.TabIndex = 42;
-            this.cmbStdMax.TextChanged += new System.EventHandler(this.cmbStdMax_TextChanged);
+            this.cmbStdMax.SelectedIndexChanged += new System.EventHandler(this.cmbStdMax_TextChanged);
             // 
             // label17
             // 
@@ -1649,7 +1649,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbStdMin.Name = "cmbStdMin";
             this.cmbStdMin.Size = new System.Drawing.Size(62, 20);
             this.cmbStdMin.TabIndex = 41;
-            this.cmbStdMin.TextChanged += new System.EventHandler(this.cmbStdMin_TextChanged);
+            this.cmbStdMin.SelectedIndexChanged += new System.EventHandler(this.cmbStdMin_TextChanged);
             // 
             // btnStdBDC1Deactivate
             // 
@@ -2360,7 +2360,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbCmbMin.Name = "cmbCmbMin";
             this.cmbCmbMin.Size = new System.Drawing.Size(74, 20);
             this.cmbCmbMin.TabIndex = 33;
-            this.cmbCmbMin.TextChanged += new System.EventHandler(this.cmbCmbMin_TextChanged);
+            this.cmbCmbMin.SelectedIndexChanged += new System.EventHandler(this.cmbCmbMin_TextChanged);
             // 
             // cmbBoxCmbiBDC2
             // 
@@ -2535,7 +2535,7 @@ namespace SyneNor.Controls.Parameter
             this.cmbCmbMax.Name = "cmbCmbMax";
             this.cmbCmbMax.Size = new System.Drawing.Size(74, 20);
             this.cmbCmbMax.TabIndex = 34;
-            this.cmbCmbMax.TextChanged += new System.EventHandler(this.cmbCmbMax_TextChanged);
+            this.cmbCmbMax.SelectedIndexChanged += new System.EventHandler(this.cmbCmbMax_TextChanged);
             // 
             // label41
             // 
